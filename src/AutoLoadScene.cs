@@ -23,6 +23,8 @@ public class AutoLoadScene : MonoBehaviour {
 		{
 			AudioController.SetCategoryVolume("SFX",PlayerPrefs.GetInt("SFX"));	
 		}
+		
+		Application.LoadLevel(levelToLoad);
 	}
 	
 	
