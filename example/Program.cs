@@ -1,5 +1,6 @@
 // The console host: the program's start. It runs the engine's frames, builds each level the scripts ask for and shows the screen as text.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 
@@ -16,26 +17,138 @@ public static class Program
 		string level = Scenes.Levels[0];
 		EngineLoop.Reset(level);
 		Scenes.Build(level);
-		for (int frame = 0; frame < FrameLimit; frame++)
+		while (true)
 		{
-			bool loaded = EngineLoop.RunFrame();
+			string next;
+			switch (level)
+			{
+			case "Game":
+				next = Round();
+				break;
+			default:
+				next = RunUntilLevel();
+				break;
+			}
 			if (EngineLoop.quitAsked)
 			{
 				Console.WriteLine("Bye.");
 				return 0;
 			}
-			if (loaded)
+			if (next == null)
+				return 0;
+			level = next;
+			Console.WriteLine("== " + level + " ==");
+			if (!Scenes.Build(level))
 			{
-				level = Application.loadedLevelName;
-				Console.WriteLine("== " + level + " ==");
-				if (!Scenes.Build(level))
-				{
-					Console.WriteLine("The game asks for the level \"" + level + "\", which this build does not hold yet.");
-					return 0;
-				}
+				Console.WriteLine("The game asks for the level \"" + level + "\", which this build does not hold yet.");
+				return 0;
 			}
 		}
-		Console.WriteLine("The level \"" + level + "\" asked for nothing more.");
-		return 1;
+	}
+
+	static string RunUntilLevel()
+	{
+		for (int frame = 0; frame < FrameLimit; frame++)
+		{
+			if (EngineLoop.RunFrame())
+				return Application.loadedLevelName;
+		}
+		Console.WriteLine("The level \"" + Application.loadedLevelName + "\" asked for nothing more.");
+		return null;
+	}
+
+	/// <summary>Runs one frame with the given key pressed; the name of the level loaded at its end, else null.</summary>
+	static string Frame(KeyCode pressed = KeyCode.None)
+	{
+		return EngineLoop.RunFrame(null, new[] { pressed }) ? Application.loadedLevelName : null;
+	}
+
+	static string ReadCommand()
+	{
+		Console.Write("> ");
+		string line = Console.ReadLine();
+		return line == null ? null : line.Trim();
+	}
+
+	/// <summary>The hangman round: a letter clicks its key, 1-4 the hints, + buys a letter, esc presses Escape, Enter goes past a tutorial.</summary>
+	static string Round()
+	{
+		Forca forca = UnityEngine.Object.FindObjectOfType<Forca>();
+		string next = Frame();
+		while (next == null)
+		{
+			ShowRound(forca);
+			if (forca.victoryObjects.activeSelf || forca.defeatObjects.activeSelf)
+			{
+				Console.WriteLine(forca.victoryObjects.activeSelf ? "Solved!" : "Hanged!");
+				return RunUntilLevel();
+			}
+			string line = ReadCommand();
+			if (line == null)
+				return null;
+			if (line == "esc")
+				next = Frame(KeyCode.Escape);
+			else if (line == string.Empty)
+			{
+				foreach (GameObject panel in new[] { forca.tutorialWelcome, forca.tutorial1, forca.tutorial2, forca.tutorial3 })
+				{
+					if (panel.activeSelf)
+					{
+						Scenes.Click(panel.transform.FindChild("Next").gameObject);
+						break;
+					}
+				}
+				next = Frame();
+			}
+			foreach (char c in line.ToUpper())
+			{
+				if (c >= '1' && c <= '4')
+					ClickHint(forca, c - '1');
+				else if (c == '+')
+					Scenes.Click(forca.confirmBuyLetter.gameObject);
+				else if (GameObject.Find("Key " + c) != null)
+					Scenes.Click(GameObject.Find("Key " + c));
+				next = next ?? Frame();
+			}
+		}
+		return next;
+	}
+
+	static void ClickHint(Forca forca, int index)
+	{
+		GameObject hint = new[] { forca.hint1, forca.hint2, forca.hint3, forca.hint4 }[index].transform.parent.gameObject;
+		GameObject tutorialHint = new[] { forca.hint1Tut, forca.hint2Tut, forca.hint3Tut, forca.hint4Tut }[index].transform.parent.gameObject;
+		if (!hint.activeInHierarchy && !tutorialHint.activeInHierarchy)
+			Scenes.Click(GameObject.Find("Hints Button"));
+		Scenes.Click(tutorialHint.activeInHierarchy ? tutorialHint : hint);
+	}
+
+	static void ShowRound(Forca forca)
+	{
+		List<string> slots = new List<string>();
+		foreach (Transform slot in forca.transform)
+		{
+			Transform letter = slot.GetChild(0);
+			slots.Add(!slot.gameObject.activeSelf ? " " : letter.gameObject.activeSelf ? letter.GetComponent<UILabel>().text : "_");
+		}
+		int misses = 0;
+		foreach (GameObject part in forca.bodyParts)
+			misses += part.activeSelf ? 1 : 0;
+		Console.WriteLine();
+		Console.WriteLine("  " + string.Join(" ", slots));
+		Console.WriteLine("misses " + misses + "/6   score " + forca.scoreLabel.text + "   streak " + Highlander.winStreak + "   coins " + forca.cashLabels[0].text + "   letter cost " + forca.letterCostLabel.text);
+		UILabel[] costs = { forca.hint1CostLabel, forca.hint2CostLabel, forca.hint3CostLabel, forca.hint4CostLabel };
+		GameObject[] hints = { forca.hint1, forca.hint2, forca.hint3, forca.hint4 };
+		for (int i = 0; i < 4; i++)
+			Console.WriteLine("  " + (i + 1) + " " + hints[i].GetComponent<UILabel>().text + (costs[i].text == string.Empty ? string.Empty : " (" + costs[i].text + " coins)"));
+		List<string> keys = new List<string>();
+		foreach (LetterButton key in forca.keyboard)
+			keys.Add(key.transform.GetChild(0).GetComponent<UILabel>().text);
+		Console.WriteLine("keys: " + string.Join(string.Empty, keys));
+		foreach (GameObject panel in new[] { forca.tutorialWelcome, forca.tutorial1, forca.tutorial2, forca.tutorial3, forca.pauseObjects, forca.hintObjects, forca.storePopUp })
+		{
+			if (panel.activeSelf)
+				Console.WriteLine("[" + panel.name + " open" + (panel.name.StartsWith("Tutorial") ? ": Enter goes on" : string.Empty) + "]");
+		}
 	}
 }

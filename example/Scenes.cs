@@ -1,4 +1,5 @@
 // The console host's scenes: each level built in code the way the Unity scene would have held it.
+using System.Collections.Generic;
 using UnityEngine;
 
 public static class Scenes
@@ -20,12 +21,155 @@ public static class Scenes
 			Add<UpdateHighlander>("UpdateHighlander", root);
 			Add<LoadTutorial>("LoadTutorial", root);
 			break;
+		case "Game":
+			Game(root);
+			break;
 		default:
 			Object.Destroy(root);
 			return false;
 		}
 		root.SetActive(true);
 		return true;
+	}
+
+	/// <summary>A click as the player makes it: OnClick on an active object, skipped while its UIButton is disabled.</summary>
+	public static bool Click(GameObject go)
+	{
+		UIButton button = go.GetComponent<UIButton>();
+		if (!go.activeInHierarchy || (button != null && !button.isEnabled))
+			return false;
+		go.SendMessage("OnClick");
+		return true;
+	}
+
+	static void Game(GameObject root)
+	{
+		Add<UpdateHighlander>("UpdateHighlander", root);
+		GameObject prefabs = Make("Prefabs", root, false);
+		GameObject slot = Make("Letter Slot", prefabs);
+		slot.AddComponent<UISprite>();
+		Add<UILabel>("Letter", slot, false);
+		GameObject keyParticle = Particle("Key Particle", prefabs);
+
+		Forca forca = Add<Forca>("ForcaManager", root);
+		forca.letterSlotPrefab = slot;
+		forca.keyboardParticle = keyParticle;
+		forca.rightGuessParticle = Particle("Right Guess Particle", prefabs);
+		forca.gameHUD = Make("HUD", root);
+		forca.keyboard = new List<LetterButton>();
+		GameObject keys = Make("Keyboard", forca.gameHUD);
+		for (char c = 'A'; c <= 'Z'; c++)
+		{
+			LetterButton key = Add<LetterButton>("Key " + c, keys);
+			key.gameObject.AddComponent<UIButton>();
+			Add<UILabel>("Label", key.gameObject).text = c.ToString();
+			key.forca = forca;
+			key.keyParticle = keyParticle;
+			key.audioName = "key";
+			forca.keyboard.Add(key);
+		}
+
+		GameObject gallows = Make("Gallows", root);
+		forca.bodyParts = new GameObject[6];
+		forca.bodyMask = new GameObject[6];
+		for (int i = 0; i < 6; i++)
+		{
+			forca.bodyParts[i] = Make("Body " + (i + 1), gallows, false);
+			forca.bodyMask[i] = Make("Mask " + (i + 1), gallows);
+		}
+		forca.faceSprite = Add<UISprite>("Face", gallows);
+
+		forca.scoreLabel = Add<UILabel>("Score", forca.gameHUD);
+		forca.randomizedObjects = Make("Randomized", forca.gameHUD, false);
+		forca.winStreakLabel = Add<UILabel>("Streak", forca.randomizedObjects);
+		forca.totalScoreLabel = Add<UILabel>("Total", forca.randomizedObjects);
+		forca.countryObjects = Make("Country Mode", forca.gameHUD, false);
+		forca.countryLabel = Add<UILabel>("Country", forca.countryObjects);
+		forca.countryAlbumLabel = Add<UILabel>("Album Count", forca.countryObjects);
+
+		GameObject buy = Make("Buy Letter", forca.gameHUD);
+		forca.confirmBuyLetter = buy.AddComponent<UIButton>();
+		buy.AddComponent<TweenScale>();
+		Call(buy.AddComponent<Button>(), forca, "Reveal");
+		forca.letterCostLabel = Add<UILabel>("Cost", buy);
+		forca.letterCostIconLabel = Add<UILabel>("Cost Icon", buy);
+		forca.storePopUp = Make("Store PopUp", root, false);
+		forca.cashLabels = new UILabel[] { Add<UILabel>("Cash", forca.gameHUD), Add<UILabel>("Cash", forca.storePopUp) };
+
+		forca.hintObjects = Make("POPUP_Hints", root, false);
+		TurnButton hintsButton = Add<TurnButton>("Hints Button", forca.gameHUD);
+		hintsButton.objectToTurn = forca.hintObjects;
+		hintsButton.audioName = string.Empty;
+		forca.tutorialWelcome = Tutorial("Tutorial Welcome", root, null);
+		forca.tutorial3 = Tutorial("Tutorial 3", root, null);
+		forca.tutorial2 = Tutorial("Tutorial 2", root, forca.tutorial3);
+		forca.tutorial1 = Tutorial("Tutorial 1", root, forca.tutorial2);
+		UILabel[] costs = new UILabel[8];
+		GameObject[] hints = new GameObject[8];
+		string[] sheets = { "HINT_CTY", "HINT_POS", "HINT_CLUB", "HINT_AGE" };
+		for (int i = 0; i < 8; i++)
+		{
+			GameObject button = Make("Hint " + (i % 4 + 1), i < 4 ? forca.hintObjects : forca.tutorial2);
+			button.AddComponent<UIButton>();
+			Call(button.AddComponent<Button>(), forca, "GiveHint" + (i % 4 + 1));
+			hints[i] = Make("Hint Label", button);
+			hints[i].AddComponent<UILabel>();
+			hints[i].AddComponent<ChangeLabelLanguage>().SheetID = sheets[i % 4];
+			GameObject icon = Make("Cost Icon", hints[i]);
+			icon.AddComponent<UISprite>();
+			costs[i] = Add<UILabel>("Cost", icon);
+		}
+		forca.hint1 = hints[0];
+		forca.hint2 = hints[1];
+		forca.hint3 = hints[2];
+		forca.hint4 = hints[3];
+		forca.hint1Tut = hints[4];
+		forca.hint2Tut = hints[5];
+		forca.hint3Tut = hints[6];
+		forca.hint4Tut = hints[7];
+		forca.hint1CostLabel = costs[0];
+		forca.hint2CostLabel = costs[1];
+		forca.hint3CostLabel = costs[2];
+		forca.hint4CostLabel = costs[3];
+		forca.hint1CostLabelTut = costs[4];
+		forca.hint2CostLabelTut = costs[5];
+		forca.hint3CostLabelTut = costs[6];
+		forca.hint4CostLabelTut = costs[7];
+
+		forca.pauseObjects = Make("Pause", root, false);
+		forca.victoryObjects = Make("Victory", root, false);
+		forca.defeatObjects = Make("Defeat", root, false);
+		forca.playerInfo = Make("Player Info", root, false);
+		GameObject info = Make("PLAYER INFO", forca.playerInfo);
+		foreach (string field in new[] { "Age", "Country", "Position", "Team" })
+			Add<UILabel>(field, info);
+		forca.playerUnlocked = Make("Player Unlocked", root, false);
+		GameObject sticker = Make("Sticker", forca.playerUnlocked);
+		Add<UISprite>("Flag", sticker);
+		Make("Silver", sticker, false);
+	}
+
+	static GameObject Particle(string name, GameObject parent)
+	{
+		return Add<Autokill>(name, parent).gameObject;
+	}
+
+	static GameObject Tutorial(string name, GameObject parent, GameObject next)
+	{
+		GameObject panel = Make(name, parent, false);
+		OpenNextTutorial button = Add<OpenNextTutorial>("Next", panel);
+		button.enableThis = next;
+		button.disableThis = panel;
+		return panel;
+	}
+
+	/// <summary>A button that calls the scripts the scripts' way: classToCall and functionToCall.</summary>
+	static Button Call(Button button, MonoBehaviour target, string function)
+	{
+		button.classToCall = target;
+		button.functionToCall = function;
+		button.audioName = string.Empty;
+		return button;
 	}
 
 	public static GameObject Make(string name, GameObject parent, bool active = true)

@@ -45,6 +45,7 @@ public static class RandomizeCountry
 		int totalWeight = 0;
 		for(int i = 0;i < weights.Length; i++) 
 		{
+			if(!include.Contains((Country)i)) weights[i] = 0;
 			totalWeight += weights[i];
 		}
 		
