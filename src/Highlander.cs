@@ -111,6 +111,7 @@ public static class Highlander {
                 if (languageManager.rowNames[i].Contains(specificCountry.ToString()))
 				{
 					PlayerPrefs.SetInt("Country" + languageManager.rowNames[i], 0);
+					availablePlayers.Add(new NamedRow(languageManager.Rows[i], languageManager.rowNames[i]));
 				}
 			}
 		}

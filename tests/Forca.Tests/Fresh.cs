@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 using Xunit;
@@ -22,7 +24,7 @@ public abstract class Fresh
 		Highlander.gameMode = GameMode.Tutorial;
 		Highlander.Reset();
 		Highlander.showAdd = false;
-		Random.seed = 7;
+		UnityEngine.Random.seed = 7;
 	}
 
 	/// <summary>Builds a level as the host does, after the given frame's level switch.</summary>
@@ -41,6 +43,60 @@ public abstract class Fresh
 				return Application.loadedLevelName;
 		}
 		return null;
+	}
+
+	/// <summary>Starts a round of the given player in the given mode, with the lists built and every other player of the mode out of the draw.</summary>
+	protected static Forca Round(string playerName, GameMode mode = GameMode.Country)
+	{
+		PlayerPrefs.SetInt("Clean Up", 1);
+		Highlander.allCountries = null;
+		new GameObject("lists").AddComponent<UpdateHighlander>();
+		LanguageManager table = new LanguageManager();
+		string rowName = table.rowNames[table.Rows.FindIndex(r => r._NOME == playerName)];
+		Highlander.chosenCountry = Enum.Parse<Country>(rowName.Substring(0, rowName.IndexOf('_')));
+		foreach (NamedRow row in Highlander.PlayersByCountry(Highlander.chosenCountry))
+		{
+			PlayerPrefs.SetInt("Country" + row.name, row.name == rowName ? 0 : 1);
+		}
+		Highlander.allPlayers.RemoveAll(p => p.name != rowName);
+		Highlander.playersTutorial.RemoveAll(p => p.name != rowName);
+		Highlander.gameMode = mode;
+		Load("Game");
+		Frames(1);
+		return UnityEngine.Object.FindObjectOfType<Forca>();
+	}
+
+	protected static bool Key(char letter)
+	{
+		return Scenes.Click(GameObject.Find("Key " + letter));
+	}
+
+	/// <summary>Clicks every letter of the answer, then runs a frame.</summary>
+	protected static void Solve(Forca forca)
+	{
+		foreach (char c in Letters(forca, true))
+			Key(c);
+		Frames(1);
+	}
+
+	/// <summary>The keyboard's letters that are in the answer, or those that are not.</summary>
+	protected static List<char> Letters(Forca forca, bool inName)
+	{
+		List<char> letters = new List<char>();
+		for (char c = 'A'; c <= 'Z'; c++)
+		{
+			if (forca.currentPlayer.row._NOME.ToUpper().IndexOf(c) >= 0 == inName)
+				letters.Add(c);
+		}
+		return letters;
+	}
+
+	protected static string Shown(Forca forca)
+	{
+		string shown = string.Empty;
+		foreach (Transform slot in forca.transform)
+			shown += !slot.gameObject.activeSelf ? " " : slot.GetChild(0).gameObject.activeSelf ? slot.GetChild(0).GetComponent<UILabel>().text : "_";
+		return shown;
 	}
 
 	protected static void Frames(int count)
