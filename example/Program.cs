@@ -7,6 +7,7 @@ using UnityEngine;
 public static class Program
 {
 	const int FrameLimit = 100000;
+	static string chosenCountry;
 
 	public static int Main(string[] args)
 	{
@@ -24,6 +25,15 @@ public static class Program
 			{
 			case "Game":
 				next = Round();
+				break;
+			case "Menu":
+				next = MainMenu();
+				break;
+			case "Countries":
+				next = Click(chosenCountry);
+				break;
+			case "GameResults":
+				next = Results();
 				break;
 			default:
 				next = RunUntilLevel();
@@ -63,6 +73,60 @@ public static class Program
 		return EngineLoop.RunFrame(null, new[] { pressed }) ? Application.loadedLevelName : null;
 	}
 
+	/// <summary>Clicks the named object after the scene's first frame, then runs frames until a level is asked for.</summary>
+	static string Click(string objectName)
+	{
+		string next = Frame();
+		if (next == null && GameObject.Find(objectName) != null)
+			Scenes.Click(GameObject.Find(objectName));
+		return next ?? RunUntilLevel();
+	}
+
+	/// <summary>The menu: random, country CODE, quit.</summary>
+	static string MainMenu()
+	{
+		string next = Frame();
+		while (next == null && !EngineLoop.quitAsked)
+		{
+			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   commands: random | country CODE (" + string.Join(" ", Enum.GetNames(typeof(Country))) + ") | quit");
+			string line = ReadCommand();
+			if (line == null)
+				return null;
+			string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			string command = words.Length > 0 ? words[0].ToLower() : string.Empty;
+			if (command == "random")
+				Scenes.Click(GameObject.Find("Random"));
+			else if (command == "country" && words.Length > 1 && Enum.TryParse(words[1].ToUpper(), out Country country))
+			{
+				chosenCountry = country.ToString();
+				Scenes.Click(GameObject.Find("Countries"));
+			}
+			else if (command == "quit")
+			{
+				next = Frame(KeyCode.Escape);
+				Scenes.Click(GameObject.Find("Yes"));
+			}
+			else
+				Console.WriteLine("?");
+			next = next ?? Frame();
+		}
+		return next;
+	}
+
+	/// <summary>The results: Enter goes back to the menu.</summary>
+	static string Results()
+	{
+		GameResults results = UnityEngine.Object.FindObjectOfType<GameResults>();
+		string next = Frame();
+		if (next != null)
+			return next;
+		Console.WriteLine(results.victoryObjects.activeSelf ? "Victory!" : "Defeat.");
+		Console.WriteLine("Enter: back to the menu");
+		if (ReadCommand() == null)
+			return null;
+		return Click("Back");
+	}
+
 	static string ReadCommand()
 	{
 		Console.Write("> ");
@@ -100,7 +164,7 @@ public static class Program
 				}
 				next = Frame();
 			}
-			foreach (char c in line.ToUpper())
+			else foreach (char c in line.ToUpper())
 			{
 				if (c >= '1' && c <= '4')
 					ClickHint(forca, c - '1');

@@ -24,6 +24,25 @@ public static class Scenes
 		case "Game":
 			Game(root);
 			break;
+		case "Menu":
+			Menu(root);
+			break;
+		case "Countries":
+			foreach (Country country in System.Enum.GetValues(typeof(Country)))
+			{
+				CountryModeButton button = Add<CountryModeButton>(country.ToString(), root);
+				button.country = country;
+				button.sceneName = "Game";
+				button.audioName = string.Empty;
+			}
+			Add<BackInput>("BackInput", root).sceneToLoad = "Menu";
+			break;
+		case "GameResults":
+			GameResults results = Add<GameResults>("GameResults", root);
+			results.victoryObjects = Make("Victory", root, false);
+			results.defeatObjects = Make("Defeat", root, false);
+			Back("Back", root, "Menu");
+			break;
 		default:
 			Object.Destroy(root);
 			return false;
@@ -147,6 +166,34 @@ public static class Scenes
 		GameObject sticker = Make("Sticker", forca.playerUnlocked);
 		Add<UISprite>("Flag", sticker);
 		Make("Silver", sticker, false);
+	}
+
+	static void Menu(GameObject root)
+	{
+		Menu menu = Add<Menu>("Menu", root);
+		menu.confirmationWindow = Make("Quit Confirmation", root, false);
+		menu.shopwindow = Make("Shop", root, false);
+		Call(Add<Button>("Yes", menu.confirmationWindow), menu, "Quit");
+		TurnButton shop = Add<TurnButton>("Shop Button", root);
+		shop.objectToTurn = menu.shopwindow;
+		shop.audioName = string.Empty;
+		GameModeButton random = Add<GameModeButton>("Random", root);
+		random.gameMode = GameMode.Randomized;
+		random.sceneToLoad = "Game";
+		random.audioName = string.Empty;
+		GameModeButton countries = Add<GameModeButton>("Countries", root);
+		countries.gameMode = GameMode.Country;
+		countries.sceneToLoad = "Countries";
+		countries.audioName = string.Empty;
+		Back("Album", root, "Album").showAdd = true;
+	}
+
+	static SceneButton Back(string name, GameObject parent, string sceneName)
+	{
+		SceneButton button = Add<SceneButton>(name, parent);
+		button.sceneName = sceneName;
+		button.audioName = string.Empty;
+		return button;
 	}
 
 	static GameObject Particle(string name, GameObject parent)
