@@ -35,6 +35,9 @@ public static class Program
 			case "GameResults":
 				next = Results();
 				break;
+			case "Album":
+				next = AlbumScreen();
+				break;
 			default:
 				next = RunUntilLevel();
 				break;
@@ -88,7 +91,7 @@ public static class Program
 		string next = Frame();
 		while (next == null && !EngineLoop.quitAsked)
 		{
-			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   commands: random | country CODE (" + string.Join(" ", Enum.GetNames(typeof(Country))) + ") | quit");
+			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   commands: random | country CODE | album CODE | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
 			string line = ReadCommand();
 			if (line == null)
 				return null;
@@ -101,6 +104,11 @@ public static class Program
 				chosenCountry = country.ToString();
 				Scenes.Click(GameObject.Find("Countries"));
 			}
+			else if (command == "album" && words.Length > 1 && Enum.TryParse(words[1].ToUpper(), out Country albumCountry))
+			{
+				chosenCountry = albumCountry.ToString();
+				Scenes.Click(GameObject.Find("Album"));
+			}
 			else if (command == "quit")
 			{
 				next = Frame(KeyCode.Escape);
@@ -111,6 +119,59 @@ public static class Program
 			next = next ?? Frame();
 		}
 		return next;
+	}
+
+	/// <summary>The album, opened on the chosen country (or on a code typed here): n and p swipe, 1-4 open a sticker's card, back returns to the menu.</summary>
+	static string AlbumScreen()
+	{
+		string next = Frame();
+		string line = chosenCountry;
+		while (next == null)
+		{
+			if (line == null)
+				return null;
+			if (Enum.TryParse(line.ToUpper(), out Country country) && GameObject.Find(country.ToString()) != null)
+				Scenes.Click(GameObject.Find(country.ToString()));
+			else if (line == "n" || line == "p")
+				GameObject.Find("Pages").SendMessage(line == "n" ? "SnapForward" : "SnapBackwards");
+			else if (line.Length == 1 && line[0] >= '1' && line[0] <= '4')
+				ShowCard(UnityEngine.Object.FindObjectOfType<AlbumPages>(), line[0] - '1');
+			else if (line == "back")
+				Scenes.Click(GameObject.Find("Back"));
+			next = Frame();
+			AlbumPages album = UnityEngine.Object.FindObjectOfType<AlbumPages>();
+			if (next != null)
+				break;
+			if (album == null)
+				Console.WriteLine("countries: " + string.Join(" ", Enum.GetNames(typeof(Country))) + "   (type a code, or back)");
+			else
+			{
+				Console.WriteLine(album.CountryNameLabel.text + " – page " + (album.currentPage + 1) + " of " + album.allPages.Count);
+				for (int i = 0; i < album.playerStickers.Count; i++)
+				{
+					if (album.playerStickers[i].activeSelf)
+						Console.WriteLine("  " + (i + 1) + " " + album.playerNameLabels[i].text + (album.silverBG[i].activeSelf ? " (silver)" : string.Empty));
+				}
+				Console.WriteLine("n: next page   p: previous page   1-4: open a sticker   back: menu");
+			}
+			line = ReadCommand();
+		}
+		chosenCountry = null;
+		return next;
+	}
+
+	static void ShowCard(AlbumPages album, int index)
+	{
+		GameObject sticker = album.playerStickers[index];
+		PlayerButton button = sticker.GetComponent<PlayerButton>();
+		if (!sticker.activeInHierarchy || button.disabled)
+		{
+			Console.WriteLine("That sticker is still locked.");
+			return;
+		}
+		Scenes.Click(sticker);
+		Console.WriteLine("  " + button.name.text + " – " + button.country.text + ", " + button.position.text + ", " + button.team.text + ", age " + button.age.text + (button.silverBG.activeSelf ? ", silver" : string.Empty));
+		Scenes.Click(button.objectToTurn.transform.FindChild("Close").gameObject);
 	}
 
 	/// <summary>The results: Enter goes back to the menu.</summary>

@@ -37,6 +37,9 @@ public static class Scenes
 			}
 			Add<BackInput>("BackInput", root).sceneToLoad = "Menu";
 			break;
+		case "Album":
+			Album(root);
+			break;
 		case "GameResults":
 			GameResults results = Add<GameResults>("GameResults", root);
 			results.victoryObjects = Make("Victory", root, false);
@@ -186,6 +189,78 @@ public static class Scenes
 		countries.sceneToLoad = "Countries";
 		countries.audioName = string.Empty;
 		Back("Album", root, "Album").showAdd = true;
+	}
+
+	static void Album(GameObject root)
+	{
+		Add<UpdateHighlander>("UpdateHighlander", root);
+		Add<AlbumScene>("AlbumScene", root);
+		Add<HideAlbumText>("Tutorial Text", root).gameObject.AddComponent<UILabel>();
+		Back("Back", root, "Menu");
+		AlbumPages album = Add<AlbumPages>("Album", root, false);
+		album.CountryNameLabel = Add<UILabel>("Country Name", album.gameObject);
+
+		GameObject card = Make("Card", root, false);
+		GameObject cardSilver = Make("Silver", card, false);
+		TurnButton close = Add<TurnButton>("Close", card);
+		close.objectToTurn = card;
+		close.audioName = string.Empty;
+		album.playerNameLabels = new List<UILabel>();
+		album.faceSprites = new List<UISprite>();
+		album.flagSprites = new List<UISprite>();
+		album.shirtSprites = new List<UISprite>();
+		album.questionMarks = new List<GameObject>();
+		album.playerStickers = new List<GameObject>();
+		album.silverBG = new List<GameObject>();
+		album.pageMarkers = new List<GameObject>();
+		for (int i = 0; i < 4; i++)
+		{
+			PlayerButton sticker = Add<PlayerButton>("Sticker " + (i + 1), album.gameObject);
+			sticker.album = album;
+			sticker.index = i;
+			sticker.audioName = string.Empty;
+			sticker.objectToTurn = card;
+			album.playerStickers.Add(sticker.gameObject);
+			album.playerNameLabels.Add(Add<UILabel>("Name", sticker.gameObject));
+			album.faceSprites.Add(sticker.originalSprite = Add<UISprite>("Face", sticker.gameObject));
+			album.flagSprites.Add(sticker.originalFlag = Add<UISprite>("Flag", sticker.gameObject));
+			album.shirtSprites.Add(sticker.originalShirt = Add<UISprite>("Shirt", sticker.gameObject));
+			album.questionMarks.Add(Make("?", sticker.gameObject));
+			album.silverBG.Add(Make("Silver", sticker.gameObject, false));
+			sticker.name = Add<UILabel>("Name", card);
+			sticker.country = Add<UILabel>("Country", card);
+			sticker.team = Add<UILabel>("Team", card);
+			sticker.position = Add<UILabel>("Position", card);
+			sticker.age = Add<UILabel>("Age", card);
+			sticker.flag = Add<UISprite>("Flag", card);
+			sticker.sprite = Add<UISprite>("Face", card);
+			sticker.shirt = Add<UISprite>("Shirt", card);
+			sticker.silverBG = cardSilver;
+		}
+		for (int i = 0; i < 6; i++)
+			album.pageMarkers.Add(Make("Page " + (i + 1), album.gameObject, false));
+		FakeAlbum pages = Add<FakeAlbum>("Pages", album.gameObject);
+		pages.album = album;
+		pages.gameObject.AddComponent<UIScrollView>();
+		pages.previousPage = Make("Previous Page", pages.gameObject);
+		pages.realPage = Make("Real Page", pages.gameObject);
+		pages.nextPage = Make("Next Page", pages.gameObject);
+		pages.gameObject.AddComponent<UICenterOnChild>().centeredObject = pages.realPage;
+
+		GameObject grid = Make("Grid", Make("Scroll View", Make("Countries", root)));
+		foreach (Country country in System.Enum.GetValues(typeof(Country)))
+		{
+			CountryButton button = Add<CountryButton>(country.ToString(), grid);
+			button.countryName = country;
+			button.targetScript = album;
+			button.audioName = string.Empty;
+			button.flagSprite = Add<UISprite>("Flag", button.gameObject);
+			button.flagSprite.spriteName = "icon_" + country;
+			button.silverGlow = Make("Glow", button.gameObject, false);
+			GameObject label = Make("Label", button.gameObject);
+			label.AddComponent<UILabel>();
+			label.AddComponent<CountryLabel>().index = (int)country;
+		}
 	}
 
 	static SceneButton Back(string name, GameObject parent, string sceneName)
