@@ -38,6 +38,9 @@ public static class Program
 			case "Album":
 				next = AlbumScreen();
 				break;
+			case "Ranking":
+				next = RankingScreen();
+				break;
 			default:
 				next = RunUntilLevel();
 				break;
@@ -174,18 +177,54 @@ public static class Program
 		Scenes.Click(button.objectToTurn.transform.FindChild("Close").gameObject);
 	}
 
-	/// <summary>The results: Enter goes back to the menu.</summary>
+	/// <summary>The results, once the coins have finished counting: Enter goes back to the menu.</summary>
 	static string Results()
 	{
 		GameResults results = UnityEngine.Object.FindObjectOfType<GameResults>();
+		ScoreResults score = UnityEngine.Object.FindObjectOfType<ScoreResults>();
 		string next = Frame();
+		for (int frame = 0; next == null && frame < FrameLimit && score.cashAwardLabel.text != string.Empty && score.cashAwardLabel.text != "0"; frame++)
+			next = Frame();
 		if (next != null)
 			return next;
 		Console.WriteLine(results.victoryObjects.activeSelf ? "Victory!" : "Defeat.");
+		if (score.randomizedObjects.activeSelf)
+			Console.WriteLine("score " + score.score.text + "   total " + score.totalScore.text);
+		if (score.countryObjects.activeSelf)
+			Console.WriteLine(score.countryLabel.text + ": " + score.unlockedLabel.text + " players");
+		Console.WriteLine("coins " + score.cashLabel.text);
 		Console.WriteLine("Enter: back to the menu");
 		if (ReadCommand() == null)
 			return null;
 		return Click("Back");
+	}
+
+	/// <summary>The ranking, once it has finished loading: Enter goes back to the menu.</summary>
+	static string RankingScreen()
+	{
+		Ranking ranking = UnityEngine.Object.FindObjectOfType<Ranking>();
+		string next = null;
+		for (int frame = 0; next == null && frame < 1000; frame++)
+		{
+			next = Frame();
+			if (frame > 5 && !ranking.loading.activeSelf)
+				break;
+			System.Threading.Thread.Sleep(2);
+		}
+		if (next != null)
+			return next;
+		Console.WriteLine("your score: " + ranking.userScore.text);
+		if (ranking.FBButton.activeSelf)
+			Console.WriteLine("Nobody is signed in to Facebook.");
+		else
+		{
+			foreach (GameObject row in ranking.friendContainers)
+				Console.WriteLine("  " + row.transform.FindChild("Rank Label").GetComponent<UILabel>().text + ". " + row.transform.FindChild("Player Label").GetComponent<UILabel>().text + "   " + row.transform.FindChild("Score Label").GetComponent<UILabel>().text);
+		}
+		Console.WriteLine("Enter: back to the menu");
+		if (ReadCommand() == null)
+			return null;
+		return Click(ranking.closeButton.activeSelf ? "Close" : "Back");
 	}
 
 	static string ReadCommand()

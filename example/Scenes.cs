@@ -45,6 +45,10 @@ public static class Scenes
 			results.victoryObjects = Make("Victory", root, false);
 			results.defeatObjects = Make("Defeat", root, false);
 			Back("Back", root, "Menu");
+			ScoreResults(root);
+			break;
+		case "Ranking":
+			Ranking(root);
 			break;
 		default:
 			Object.Destroy(root);
@@ -261,6 +265,55 @@ public static class Scenes
 			label.AddComponent<UILabel>();
 			label.AddComponent<CountryLabel>().index = (int)country;
 		}
+	}
+
+	static void ScoreResults(GameObject root)
+	{
+		ScoreResults score = Add<ScoreResults>("ScoreResults", root);
+		score.audioName = "coin";
+		score.randomizedObjects = Make("Randomized", root, false);
+		score.score = Add<UILabel>("Score", score.randomizedObjects);
+		score.totalScore = Add<UILabel>("Total", score.randomizedObjects);
+		score.countryObjects = Make("Country Mode", root, false);
+		score.countryLabel = Add<UILabel>("Country", score.countryObjects);
+		score.unlockedLabel = Add<UILabel>("Unlocked", score.countryObjects);
+		score.cashLabel = Add<UILabel>("Cash", root);
+		score.plusGameObject = Make("Plus", root);
+		score.cashAwardLabel = Add<UILabel>("Cash Award", score.plusGameObject);
+		score.replayButton = Back("Replay", root, "Game").gameObject;
+		score.albumButton = Back("Album", root, "Album").gameObject;
+		score.shareButton = Call(Add<Button>("Share", root), score, "Share").gameObject;
+		score.shareButton.AddComponent<UIButton>();
+		score.loading = Make("Loading", root, false);
+		GameObject hints = Make("Hints", root);
+		score.country = Add<UISprite>("Country", hints);
+		score.position = Add<UISprite>("Position", hints);
+		score.team = Add<UISprite>("Team", hints);
+		score.age = Add<UISprite>("Age", hints);
+		foreach (UISprite icon in new[] { score.country, score.position, score.team, score.age })
+			icon.color = new Color(0.3f, 0.3f, 0.3f, 1f);
+		score.noHintsReward = Make("No Hints Reward", root, false);
+	}
+
+	static void Ranking(GameObject root)
+	{
+		Ranking ranking = Add<Ranking>("Ranking", root);
+		ranking.closeButton = Back("Close", root, "Menu").gameObject;
+		ranking.backButton = Back("Back", root, "Menu").gameObject;
+		ranking.userScore = Add<UILabel>("User Score", root);
+		ranking.FBButton = Call(Add<Button>("Facebook Button", root), ranking, "SetInit").gameObject;
+		ranking.loading = Make("Loading", root, false);
+		ranking.shareButton = Add<UIButton>("Share", root);
+		Call(ranking.shareButton.gameObject.AddComponent<Button>(), ranking, "Share");
+		ranking.fbStageText = Add<UILabel>("Stage", root);
+		ranking.scroll = Add<UIScrollView>("Scroll View", root);
+		ranking.containerPosition = Make("Grid", ranking.scroll.gameObject);
+		ranking.sourceMaterial = new Material();
+		ranking.friendContainer = Make("Friend", Make("Prefabs", root, false));
+		ranking.friendContainer.AddComponent<UIDragScrollView>();
+		foreach (string label in new[] { "Player Label", "Picture URL", "Score Label", "FBID", "Rank Label" })
+			Add<UILabel>(label, ranking.friendContainer);
+		Add<UITexture>("BG photo", ranking.friendContainer);
 	}
 
 	static SceneButton Back(string name, GameObject parent, string sceneName)

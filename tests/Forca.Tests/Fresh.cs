@@ -18,12 +18,21 @@ public abstract class Fresh
 		AdBuddizBinding.Reset();
 		AudioController.Reset();
 		FlurryManager.Reset();
+		FB.Reset();
+		Parse.ParseObject.ClearAll();
+		Unibiller.Reset();
 		Highlander.allCountries = null;
 		Highlander.allPlayers = null;
 		Highlander.playersTutorial = null;
 		Highlander.gameMode = GameMode.Tutorial;
 		Highlander.Reset();
 		Highlander.showAdd = false;
+		Highlander.fromGame = false;
+		Highlander.ageHint = Highlander.countryHint = Highlander.positionHint = Highlander.teamHint = false;
+		Highlander.cashAward = 0;
+		Highlander.positionInRank = -1;
+		Highlander.fbID = null;
+		Highlander.fbName = null;
 		UnityEngine.Random.seed = 7;
 	}
 
@@ -97,6 +106,17 @@ public abstract class Fresh
 		foreach (Transform slot in forca.transform)
 			shown += !slot.gameObject.activeSelf ? " " : slot.GetChild(0).gameObject.activeSelf ? slot.GetChild(0).GetComponent<UILabel>().text : "_";
 		return shown;
+	}
+
+	/// <summary>Runs frames, giving the background tasks time, until the condition holds.</summary>
+	protected static void FramesUntil(Func<bool> condition)
+	{
+		for (int i = 0; i < 1000 && !condition(); i++)
+		{
+			EngineLoop.RunFrame();
+			System.Threading.Thread.Sleep(2);
+		}
+		Assert.True(condition());
 	}
 
 	protected static void Frames(int count)
