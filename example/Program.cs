@@ -8,6 +8,7 @@ public static class Program
 {
 	const int FrameLimit = 100000;
 	static string chosenCountry;
+	static int adsSeen;
 
 	public static int Main(string[] args)
 	{
@@ -94,7 +95,11 @@ public static class Program
 		string next = Frame();
 		while (next == null && !EngineLoop.quitAsked)
 		{
-			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   commands: random | country CODE | album CODE | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
+			if (AdBuddizBinding.AdsShown > adsSeen)
+				Console.WriteLine("[an ad is shown]");
+			adsSeen = AdBuddizBinding.AdsShown;
+			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   ads " + (PlayerPrefs.GetInt("NoAdds") == 1 ? "off" : "on"));
+			Console.WriteLine("commands: random | country CODE | album CODE | buy removeadd | buy coins500 | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
 			string line = ReadCommand();
 			if (line == null)
 				return null;
@@ -112,10 +117,31 @@ public static class Program
 				chosenCountry = albumCountry.ToString();
 				Scenes.Click(GameObject.Find("Album"));
 			}
+			else if (command == "buy" && words.Length > 1)
+			{
+				if (!UnityEngine.Object.FindObjectOfType<Menu>().shopwindow.activeSelf)
+				{
+					Scenes.Click(GameObject.Find("Shop Button"));
+					next = Frame();
+				}
+				GameObject buy = GameObject.Find("Buy " + words[1].ToLower());
+				if (buy == null)
+					Console.WriteLine("The store sells removeadd and coins500.");
+				else if (!buy.GetComponent<BuyButton>().GetComponentInChildren<UIButton>().isEnabled)
+					Console.WriteLine("Already bought.");
+				else
+				{
+					int cash = PlayerPrefs.GetInt("Cash"), noAdds = PlayerPrefs.GetInt("NoAdds");
+					Scenes.Click(buy);
+					Console.WriteLine(cash == PlayerPrefs.GetInt("Cash") && noAdds == PlayerPrefs.GetInt("NoAdds") ? "Not bought: the store answered unpaid." : "Bought.");
+				}
+			}
 			else if (command == "quit")
 			{
-				next = Frame(KeyCode.Escape);
-				Scenes.Click(GameObject.Find("Yes"));
+				GameObject confirmation = UnityEngine.Object.FindObjectOfType<Menu>().confirmationWindow;
+				for (int i = 0; i < 2 && next == null && !confirmation.activeSelf; i++)
+					next = Frame(KeyCode.Escape);
+				Scenes.Click(confirmation.transform.FindChild("Yes").gameObject);
 			}
 			else
 				Console.WriteLine("?");

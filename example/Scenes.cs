@@ -120,6 +120,7 @@ public static class Scenes
 		forca.letterCostLabel = Add<UILabel>("Cost", buy);
 		forca.letterCostIconLabel = Add<UILabel>("Cost Icon", buy);
 		forca.storePopUp = Make("Store PopUp", root, false);
+		Store(forca.storePopUp).manager = forca;
 		forca.cashLabels = new UILabel[] { Add<UILabel>("Cash", forca.gameHUD), Add<UILabel>("Cash", forca.storePopUp) };
 
 		forca.hintObjects = Make("POPUP_Hints", root, false);
@@ -193,6 +194,24 @@ public static class Scenes
 		countries.sceneToLoad = "Countries";
 		countries.audioName = string.Empty;
 		Back("Album", root, "Album").showAdd = true;
+		Add<AddManager>("AddManager", root);
+		Add<CheckNoAdds>("CheckNoAdds", root);
+		Store(menu.shopwindow);
+	}
+
+	/// <summary>The store: StoreManager with a BuyButton for each item that it sells.</summary>
+	static StoreManager Store(GameObject window)
+	{
+		StoreManager store = window.AddComponent<StoreManager>();
+		foreach (string item in new[] { "removeadd", "coins500" })
+		{
+			BuyButton buy = Add<BuyButton>("Buy " + item, window);
+			buy.itemToBuy = item;
+			Add<UIButton>("Button", buy.gameObject);
+			buy.comprado = Make("Purchased", buy.gameObject, false);
+			buy.normal = Make("Normal", buy.gameObject);
+		}
+		return store;
 	}
 
 	static void Album(GameObject root)

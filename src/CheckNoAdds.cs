@@ -18,6 +18,7 @@ public class CheckNoAdds : MonoBehaviour {
 	
 	void Check()
 	{
+		ParseManager.CheckNoAdds();
 	}
 	// Update is called once per frame
 	void Update () {

@@ -75,6 +75,7 @@ public class StoreManager : MonoBehaviour
 			
 		if (obj.Id.Contains ("removeadd")) {
 			PlayerPrefs.SetInt ("NoAdds", 1);	
+			ParseManager.noAddsPurchased (FB.UserId);
 		}
 		else if (obj.Id.Contains ("coins500")) {
 			
