@@ -97,7 +97,6 @@ public static class FB
 		Dictionary<string, string[]> properties = null)
 	{
 		FacebookFeedPost post = new FacebookFeedPost();
-		post.userId = UserId;
 		post.link = link;
 		post.linkName = linkName;
 		post.linkCaption = linkCaption;
@@ -209,7 +208,6 @@ public class FacebookAccount
 /// <summary>A post that Feed was asked to make.</summary>
 public class FacebookFeedPost
 {
-	public string userId;
 	public string link;
 	public string linkName;
 	public string linkCaption;

@@ -17,7 +17,6 @@ public sealed class ScoreServer : IDisposable
 	readonly List<KeyValuePair<string, int>> scores = new List<KeyValuePair<string, int>>();
 	readonly HttpListener listener;
 	readonly Task serving;
-	int requestCount;
 
 	public ScoreServer()
 	{
@@ -54,33 +53,11 @@ public sealed class ScoreServer : IDisposable
 		get { return BaseAddress + "output.php"; }
 	}
 
-	/// <summary>How many requests the server has answered, of any path.</summary>
-	public int RequestCount
-	{
-		get { lock (scoresLock) { return requestCount; } }
-	}
-
-	/// <summary>A copy of the scores held, in order.</summary>
-	public List<KeyValuePair<string, int>> Scores
-	{
-		get { lock (scoresLock) { return new List<KeyValuePair<string, int>>(scores); } }
-	}
-
 	public void AddScore(string name, int score)
 	{
 		lock (scoresLock)
 		{
 			scores.Add(new KeyValuePair<string, int>(name, score));
-		}
-	}
-
-	/// <summary>Replaces the scores held.</summary>
-	public void SetScores(IEnumerable<KeyValuePair<string, int>> newScores)
-	{
-		lock (scoresLock)
-		{
-			scores.Clear();
-			scores.AddRange(newScores);
 		}
 	}
 
@@ -143,16 +120,10 @@ public sealed class ScoreServer : IDisposable
 		string body;
 		lock (scoresLock)
 		{
-			requestCount++;
 			if (context.Request.Url.AbsolutePath != "/output.php")
 			{
 				response.StatusCode = 404;
 				body = "Not found\n";
-			}
-			else if (context.Request.HttpMethod != "GET")
-			{
-				response.StatusCode = 405;
-				body = "Only GET\n";
 			}
 			else
 			{

@@ -105,8 +105,6 @@ public class MenuTests : Fresh
 	[Fact]
 	public void WWWButtonOpensItsAddressUnlessDisabled()
 	{
-		Forca target = new GameObject("Target").AddComponent<Forca>();
-		target.enabled = false;
 		WWWButton button = new GameObject("Site").AddComponent<WWWButton>();
 		button.audioName = string.Empty;
 		Scenes.Click(button.gameObject);
