@@ -53,21 +53,9 @@ public static class FB
 	{
 		UnityEngine.EngineLoop.Post(() =>
 		{
-			FacebookAccount account = Account;
-			JsonObject answer = new JsonObject();
-			if (account != null)
-			{
-				signedIn = account;
-				answer["is_logged_in"] = true;
-				answer["user_id"] = account.id;
-			}
-			else
-			{
-				answer["is_logged_in"] = false;
-				answer["cancelled"] = true;
-			}
+			signedIn = Account;
 			if (callback != null)
-				callback(new FBResult(answer.ToJsonString(), null));
+				callback(new FBResult(string.Empty, null));
 		});
 	}
 
