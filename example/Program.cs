@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.Json;
 using UnityEngine;
 
 public static class Program
@@ -9,12 +10,28 @@ public static class Program
 	const int FrameLimit = 100000;
 	static string chosenCountry;
 	static int adsSeen;
+	static readonly Dictionary<string, Languages> languageCodes = new Dictionary<string, Languages> { { "pt", Languages.Portuguese }, { "en", Languages.English }, { "es", Languages.Spanish }, { "de", Languages.German }, { "fr", Languages.French } };
 
 	public static int Main(string[] args)
 	{
 		StreamWriter log = new StreamWriter("Player.log");
 		log.AutoFlush = true;
 		Console.SetError(log);
+		PlayerPrefs.KeepIn("PlayerPrefs.txt");
+		Parse.ParseObject.KeepIn("ParseStore.json");
+		string account = Environment.GetEnvironmentVariable("FORCA_FACEBOOK_ACCOUNT");
+		if (!string.IsNullOrEmpty(account))
+			FB.Account = JsonSerializer.Deserialize<FacebookAccount>(File.ReadAllText(account), new JsonSerializerOptions { IncludeFields = true });
+		ScoreServer scores = new ScoreServer();
+		string scoreFile = Environment.GetEnvironmentVariable("FORCA_SCORES");
+		foreach (string line in string.IsNullOrEmpty(scoreFile) ? new string[0] : File.ReadAllLines(scoreFile))
+		{
+			string entry = line.Trim();
+			int space = entry.LastIndexOfAny(new[] { ' ', '\t' });
+			if (space > 0)
+				scores.AddScore(entry.Substring(0, space).Trim(), int.Parse(entry.Substring(space + 1)));
+		}
+		Scenes.HighscoreURL = scores.OutputUrl;
 		EngineLoop.levels = Scenes.Levels;
 		string level = Scenes.Levels[0];
 		EngineLoop.Reset(level);
@@ -74,10 +91,38 @@ public static class Program
 		return null;
 	}
 
-	/// <summary>Runs one frame with the given key pressed; the name of the level loaded at its end, else null.</summary>
-	static string Frame(KeyCode pressed = KeyCode.None)
+	/// <summary>Runs one frame with the given key pressed and characters typed; the name of the level loaded at its end, else null.</summary>
+	static string Frame(KeyCode pressed = KeyCode.None, string typed = null)
 	{
-		return EngineLoop.RunFrame(null, new[] { pressed }) ? Application.loadedLevelName : null;
+		return EngineLoop.RunFrame(null, new[] { pressed }, typed) ? Application.loadedLevelName : null;
+	}
+
+	/// <summary>Runs frames, giving the services' background tasks time, until the loading object is off after the first few; the level asked for, else null.</summary>
+	static string Settle(GameObject loading)
+	{
+		string next = null;
+		for (int frame = 0; next == null && frame < 1000; frame++)
+		{
+			next = Frame();
+			if (frame > 5 && !loading.activeSelf)
+				break;
+			System.Threading.Thread.Sleep(2);
+		}
+		return next;
+	}
+
+	/// <summary>Clicks a share button and tells the post that it made.</summary>
+	static string Share(GameObject button, GameObject loading)
+	{
+		FacebookFeedPost before = FB.LastFeed;
+		string next = Scenes.Click(button) ? Settle(loading) : null;
+		Console.WriteLine(FB.LastFeed != before ? "Posted: " + FB.LastFeed.linkCaption : "Nothing was posted.");
+		return next;
+	}
+
+	static string On(GameObject option)
+	{
+		return option.transform.FindChild("OFF").gameObject.activeSelf ? "off" : "on";
 	}
 
 	/// <summary>Clicks the named object after the scene's first frame, then runs frames until a level is asked for.</summary>
@@ -89,17 +134,22 @@ public static class Program
 		return next ?? RunUntilLevel();
 	}
 
-	/// <summary>The menu: random, country CODE, quit.</summary>
+	/// <summary>The menu: rounds, album, shop, options, sign-in, the name field and quit.</summary>
 	static string MainMenu()
 	{
 		string next = Frame();
+		FacebookLogout facebook = UnityEngine.Object.FindObjectOfType<FacebookLogout>();
 		while (next == null && !EngineLoop.quitAsked)
 		{
 			if (AdBuddizBinding.AdsShown > adsSeen)
 				Console.WriteLine("[an ad is shown]");
 			adsSeen = AdBuddizBinding.AdsShown;
-			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   ads " + (PlayerPrefs.GetInt("NoAdds") == 1 ? "off" : "on"));
+			string language = string.Empty;
+			foreach (Languages l in languageCodes.Values)
+				language += GameObject.Find(l.ToString()).GetComponent<UIToggle>().value ? l.ToString() : string.Empty;
+			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   ads " + (PlayerPrefs.GetInt("NoAdds") == 1 ? "off" : "on") + "   sfx " + On(GameObject.Find("SFX")) + "   music " + On(GameObject.Find("Music")) + "   tutorial " + On(GameObject.Find("Tutorial")) + "   language " + language);
 			Console.WriteLine("commands: random | country CODE | album CODE | buy removeadd | buy coins500 | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
+			Console.WriteLine("options: sfx | music | tutorial | language " + string.Join("|", languageCodes.Keys) + " | login | logout | site | name TEXT");
 			string line = ReadCommand();
 			if (line == null)
 				return null;
@@ -135,6 +185,37 @@ public static class Program
 					Scenes.Click(buy);
 					Console.WriteLine(cash == PlayerPrefs.GetInt("Cash") && noAdds == PlayerPrefs.GetInt("NoAdds") ? "Not bought: the store answered unpaid." : "Bought.");
 				}
+			}
+			else if (command == "sfx" || command == "music" || command == "tutorial")
+			{
+				GameObject option = GameObject.Find(command == "sfx" ? "SFX" : command == "music" ? "Music" : "Tutorial");
+				Scenes.Click(option);
+				Console.WriteLine(command + " " + On(option));
+			}
+			else if (command == "language" && words.Length > 1 && languageCodes.TryGetValue(words[1].ToLower(), out Languages chosen))
+			{
+				foreach (Languages l in languageCodes.Values)
+					GameObject.Find(l.ToString()).GetComponent<UIToggle>().value = l == chosen;
+				next = Frame();
+				Console.WriteLine(chosen + ": " + GameObject.Find("Options Title").GetComponent<UILabel>().text);
+			}
+			else if (command == "login" || command == "logout")
+			{
+				Scenes.Click(command == "login" ? facebook.logInButton : facebook.logOutButton);
+				next = Settle(facebook.loading);
+				Console.WriteLine((facebook.logOutButton.activeSelf ? "The Log Out button shows" : "The Log In button shows") + (FB.IsLoggedIn ? "; signed in as " + FB.UserId + "." : "; nobody is signed in."));
+			}
+			else if (command == "site")
+			{
+				Scenes.Click(GameObject.Find("Site"));
+				Console.WriteLine("Opened " + EngineLoop.openedURL);
+			}
+			else if (command == "name" && words.Length > 1)
+			{
+				TextField field = UnityEngine.Object.FindObjectOfType<TextField>();
+				field.gameObject.SendMessage("OnMouseDown");
+				next = Frame(KeyCode.None, line.Substring(line.IndexOf(' ') + 1));
+				Console.WriteLine("name field: " + field.text.text);
 			}
 			else if (command == "quit")
 			{
@@ -219,38 +300,46 @@ public static class Program
 		if (score.countryObjects.activeSelf)
 			Console.WriteLine(score.countryLabel.text + ": " + score.unlockedLabel.text + " players");
 		Console.WriteLine("coins " + score.cashLabel.text);
-		Console.WriteLine("Enter: back to the menu");
-		if (ReadCommand() == null)
-			return null;
-		return Click("Back");
+		while (next == null)
+		{
+			Console.WriteLine("share: post it to Facebook   Enter: back to the menu");
+			string line = ReadCommand();
+			if (line == null)
+				return null;
+			if (line == string.Empty)
+				return Click("Back");
+			next = line == "share" ? Share(score.shareButton, score.loading) : null;
+		}
+		return next;
 	}
 
-	/// <summary>The ranking, once it has finished loading: Enter goes back to the menu.</summary>
+	/// <summary>The ranking, once it has finished loading: facebook signs in, share posts, logout signs out, Enter goes back to the menu.</summary>
 	static string RankingScreen()
 	{
 		Ranking ranking = UnityEngine.Object.FindObjectOfType<Ranking>();
-		string next = null;
-		for (int frame = 0; next == null && frame < 1000; frame++)
+		string next = Settle(ranking.loading);
+		while (next == null)
 		{
-			next = Frame();
-			if (frame > 5 && !ranking.loading.activeSelf)
-				break;
-			System.Threading.Thread.Sleep(2);
+			Console.WriteLine("your score: " + ranking.userScore.text);
+			if (ranking.FBButton.activeSelf)
+				Console.WriteLine("Nobody is signed in to Facebook.");
+			else
+			{
+				foreach (GameObject row in ranking.friendContainers)
+					Console.WriteLine("  " + row.transform.FindChild("Rank Label").GetComponent<UILabel>().text + ". " + row.transform.FindChild("Player Label").GetComponent<UILabel>().text + "   " + row.transform.FindChild("Score Label").GetComponent<UILabel>().text);
+			}
+			Console.WriteLine("commands: facebook | share | logout | Enter: back to the menu");
+			string line = ReadCommand();
+			if (line == null)
+				return null;
+			if (line == string.Empty)
+				return Click(ranking.closeButton.activeSelf ? "Close" : "Back");
+			if (line == "share")
+				next = Share(ranking.shareButton.gameObject, ranking.loading);
+			else if (line == "facebook" || line == "logout")
+				next = Scenes.Click(GameObject.Find(line == "facebook" ? "Facebook Button" : "Log Out")) ? Settle(ranking.loading) : null;
 		}
-		if (next != null)
-			return next;
-		Console.WriteLine("your score: " + ranking.userScore.text);
-		if (ranking.FBButton.activeSelf)
-			Console.WriteLine("Nobody is signed in to Facebook.");
-		else
-		{
-			foreach (GameObject row in ranking.friendContainers)
-				Console.WriteLine("  " + row.transform.FindChild("Rank Label").GetComponent<UILabel>().text + ". " + row.transform.FindChild("Player Label").GetComponent<UILabel>().text + "   " + row.transform.FindChild("Score Label").GetComponent<UILabel>().text);
-		}
-		Console.WriteLine("Enter: back to the menu");
-		if (ReadCommand() == null)
-			return null;
-		return Click(ranking.closeButton.activeSelf ? "Close" : "Back");
+		return next;
 	}
 
 	static string ReadCommand()

@@ -7,6 +7,9 @@ public static class Scenes
 	/// <summary>The build order of the levels.</summary>
 	public static readonly string[] Levels = { "Splash", "Loading", "Game", "Menu", "Countries", "GameResults", "Ranking", "Album" };
 
+	/// <summary>The score list that the Menu's Connection fetches: the host's score server, never the address in the code.</summary>
+	public static string HighscoreURL;
+
 	/// <summary>Builds a level under an inactive root, then activates it so that Awake sees the fields set; false for a level this build lacks.</summary>
 	public static bool Build(string level)
 	{
@@ -197,6 +200,33 @@ public static class Scenes
 		Add<AddManager>("AddManager", root);
 		Add<CheckNoAdds>("CheckNoAdds", root);
 		Store(menu.shopwindow);
+
+		GameObject options = Make("Options", root);
+		Add<UILabel>("Options Title", options).gameObject.AddComponent<ChangeLabelLanguage>().SheetID = "OPT_TI";
+		Sound("SFX", options).muteSFX = true;
+		Sound("Music", options).muteMusic = true;
+		Sound("Tutorial", options).muteTutorial = true;
+		foreach (Languages language in System.Enum.GetValues(typeof(Languages)))
+			Add<UIToggle>(language.ToString(), options).gameObject.AddComponent<LoadLastLanguage>().lang = language;
+		FacebookLogout facebook = Add<FacebookLogout>("Facebook", options);
+		facebook.logInButton = Call(Add<Button>("Log In", facebook.gameObject), facebook, "Login").gameObject;
+		facebook.logOutButton = Call(Add<Button>("Log Out", facebook.gameObject), facebook, "Logout").gameObject;
+		facebook.loading = Make("Loading", facebook.gameObject, false);
+		Add<WWWButton>("Site", options).audioName = string.Empty;
+
+		Add<Connection>("High Scores", root).highscoreURL = HighscoreURL;
+		TextField name = Add<TextField>("Name Field", root);
+		name.text = Add<TextMesh>("Text", name.gameObject);
+		name.text.gameObject.AddComponent<Renderer>();
+	}
+
+	/// <summary>A sound option: a SoundButton with its OFF marker.</summary>
+	static SoundButton Sound(string name, GameObject parent)
+	{
+		SoundButton button = Add<SoundButton>(name, parent);
+		button.audioName = string.Empty;
+		Make("OFF", button.gameObject, false);
+		return button;
 	}
 
 	/// <summary>The store: StoreManager with a BuyButton for each item that it sells.</summary>
@@ -216,6 +246,7 @@ public static class Scenes
 
 	static void Album(GameObject root)
 	{
+		Add<Camera>("Main Camera", root).orthographicSize = Screen.height / 2f;
 		Add<UpdateHighlander>("UpdateHighlander", root);
 		Add<AlbumScene>("AlbumScene", root);
 		Add<HideAlbumText>("Tutorial Text", root).gameObject.AddComponent<UILabel>();
@@ -270,7 +301,13 @@ public static class Scenes
 		pages.nextPage = Make("Next Page", pages.gameObject);
 		pages.gameObject.AddComponent<UICenterOnChild>().centeredObject = pages.realPage;
 
-		GameObject grid = Make("Grid", Make("Scroll View", Make("Countries", root)));
+		GameObject scrollView = Make("Scroll View", Make("Countries", root));
+		GameObject grid = Make("Grid", scrollView);
+		UIViewport viewport = Add<Camera>("Viewport Camera", scrollView).gameObject.AddComponent<UIViewport>();
+		viewport.topLeft = Make("Top Left", scrollView).transform;
+		viewport.topLeft.localPosition = new Vector3(-400f, 300f);
+		viewport.bottomRight = Make("Bottom Right", scrollView).transform;
+		viewport.bottomRight.localPosition = new Vector3(400f, -250f);
 		foreach (Country country in System.Enum.GetValues(typeof(Country)))
 		{
 			CountryButton button = Add<CountryButton>(country.ToString(), grid);
@@ -324,6 +361,7 @@ public static class Scenes
 		ranking.loading = Make("Loading", root, false);
 		ranking.shareButton = Add<UIButton>("Share", root);
 		Call(ranking.shareButton.gameObject.AddComponent<Button>(), ranking, "Share");
+		Call(Add<Button>("Log Out", root), ranking, "LogOut");
 		ranking.fbStageText = Add<UILabel>("Stage", root);
 		ranking.scroll = Add<UIScrollView>("Scroll View", root);
 		ranking.containerPosition = Make("Grid", ranking.scroll.gameObject);

@@ -1,6 +1,8 @@
-// Stand-in for the Parse SDK (the game's backend server, not rebuilt): an in-memory store per class.
+// Stand-in for the Parse SDK (the game's backend server, not rebuilt): a store per class, in memory or kept in a file.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 using System.Threading.Tasks;
 
 namespace Parse
@@ -16,6 +18,7 @@ namespace Parse
 		static readonly Dictionary<string, List<StoredRow>> store = new Dictionary<string, List<StoredRow>>();
 		static long lastId;
 		static long lastSave;
+		static string file;
 
 		readonly object fieldsLock = new object();
 		readonly Dictionary<string, object> fields;
@@ -112,6 +115,32 @@ namespace Parse
 			}
 		}
 
+		/// <summary>
+		/// For the host: from now on the store is that of a JSON file, and each save is written to it, as a
+		/// server keeps its data between runs; null keeps it in memory only, starting empty.
+		/// </summary>
+		public static void KeepIn(string path)
+		{
+			lock (storeLock)
+			{
+				store.Clear();
+				file = path;
+				if (path == null || !File.Exists(path))
+					return;
+				Dictionary<string, object> classes = (Dictionary<string, object>)Facebook.MiniJSON.Json.Deserialize(File.ReadAllText(path));
+				foreach (KeyValuePair<string, object> saved in classes)
+				{
+					List<StoredRow> rows = new List<StoredRow>();
+					foreach (Dictionary<string, object> row in (List<object>)saved.Value)
+					{
+						rows.Add(new StoredRow { id = (string)row["id"], fields = (Dictionary<string, object>)row["fields"] });
+						lastId = Math.Max(lastId, long.Parse(((string)row["id"]).Substring(3)));
+					}
+					store[saved.Key] = rows;
+				}
+			}
+		}
+
 		static void Store(string className, string id, long save, Dictionary<string, object> copy)
 		{
 			lock (storeLock)
@@ -131,6 +160,8 @@ namespace Parse
 					row.save = save;
 					row.fields = copy;
 				}
+				if (file != null)
+					File.WriteAllText(file, JsonSerializer.Serialize(store, new JsonSerializerOptions { IncludeFields = true }));
 			}
 		}
 

@@ -57,6 +57,34 @@ namespace UnityEngine
 	public static class PlayerPrefs
 	{
 		static readonly Dictionary<string, int> ints = new Dictionary<string, int>();
+		static string file;
+
+		/// <summary>For the host: from now on the keys are those of a plain file of "key\tvalue" lines, and each change is written to it, as Unity keeps them on disk; null keeps them in memory only, starting empty.</summary>
+		public static void KeepIn(string path)
+		{
+			lock (ints)
+			{
+				ints.Clear();
+				file = path;
+				if (path == null || !File.Exists(path))
+					return;
+				foreach (string line in File.ReadAllLines(path))
+				{
+					int tab = line.LastIndexOf('\t');
+					ints[line.Substring(0, tab)] = int.Parse(line.Substring(tab + 1), CultureInfo.InvariantCulture);
+				}
+			}
+		}
+
+		static void Write()
+		{
+			if (file == null)
+				return;
+			List<string> lines = new List<string>();
+			foreach (KeyValuePair<string, int> pair in ints)
+				lines.Add(pair.Key + "\t" + pair.Value.ToString(CultureInfo.InvariantCulture));
+			File.WriteAllLines(file, lines);
+		}
 
 		public static bool HasKey(string key)
 		{
@@ -73,13 +101,19 @@ namespace UnityEngine
 		public static void SetInt(string key, int value)
 		{
 			lock (ints)
+			{
 				ints[key] = value;
+				Write();
+			}
 		}
 
 		public static void DeleteAll()
 		{
 			lock (ints)
+			{
 				ints.Clear();
+				Write();
+			}
 		}
 	}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using GoogleFu;
 using UnityEngine;
 using Xunit;
@@ -36,6 +37,30 @@ public class BootTests : Fresh
 
 		Load("Loading");
 		Assert.Equal("Menu", RunUntilLevel());
+	}
+
+	[Fact]
+	public void ASecondStartKeepsTheSavedKeysAndGoesToTheMenu()
+	{
+		string path = Path.Combine(Path.GetTempPath(), "forca-prefs-" + Guid.NewGuid() + ".txt");
+		try
+		{
+			PlayerPrefs.KeepIn(path);
+			Load("Loading");
+			Assert.Equal("Game", RunUntilLevel());
+			PlayerPrefs.SetInt("Cash", 40);
+
+			PlayerPrefs.KeepIn(path);
+			Highlander.allCountries = null;
+			Load("Loading");
+			Assert.Equal("Menu", RunUntilLevel());
+			Assert.Equal(40, PlayerPrefs.GetInt("Cash"));
+		}
+		finally
+		{
+			PlayerPrefs.KeepIn(null);
+			File.Delete(path);
+		}
 	}
 
 	[Fact]

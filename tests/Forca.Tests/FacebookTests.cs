@@ -113,16 +113,14 @@ public class FacebookTests : Fresh
 	public void FacebookLogoutShowsTheRightButtonAndSignsInAndOut()
 	{
 		FB.Account = Me();
-		FacebookLogout options = new GameObject("Options").AddComponent<FacebookLogout>();
-		options.logInButton = new GameObject("Log In");
-		options.logOutButton = new GameObject("Log Out");
-		options.loading = new GameObject("Loading");
-		options.loading.SetActive(false);
+		Load("Menu");
 		Frames(1);
+		FacebookLogout options = Object.FindObjectOfType<FacebookLogout>();
 		Assert.True(options.logInButton.activeSelf);
 		Assert.False(options.logOutButton.activeSelf);
 
-		options.Login();
+		Scenes.Click(options.logInButton);
+		Frames(1);
 		Assert.True(options.loading.activeSelf);
 		Assert.False(options.logInButton.activeSelf);
 		Frames(2);
@@ -131,7 +129,8 @@ public class FacebookTests : Fresh
 		Assert.True(options.logOutButton.activeSelf);
 		Assert.Contains(FlurryManager.instance.Events, e => e.name == "FacebookConnected");
 
-		options.Logout();
+		Scenes.Click(options.logOutButton);
+		Frames(1);
 		Assert.False(FB.IsLoggedIn);
 		Assert.True(options.logInButton.activeSelf);
 		Assert.False(options.logOutButton.activeSelf);

@@ -105,8 +105,9 @@ public class MenuTests : Fresh
 	[Fact]
 	public void WWWButtonOpensItsAddressUnlessDisabled()
 	{
-		WWWButton button = new GameObject("Site").AddComponent<WWWButton>();
-		button.audioName = string.Empty;
+		Load("Menu");
+		Frames(1);
+		WWWButton button = UnityEngine.Object.FindObjectOfType<WWWButton>();
 		Scenes.Click(button.gameObject);
 		Assert.Equal("http://www.developer.example", EngineLoop.openedURL);
 
@@ -120,13 +121,11 @@ public class MenuTests : Fresh
 	public void SoundButtonsDefaultToOnAndToggleTheirMarkerAndVolume()
 	{
 		PlayerPrefs.SetInt("Music", 0);
-		SoundButton sfx = SoundToggle("SFX").GetComponent<SoundButton>();
-		sfx.muteSFX = true;
-		SoundButton music = SoundToggle("Music").GetComponent<SoundButton>();
-		music.muteMusic = true;
-		SoundButton tutorial = SoundToggle("Tutorial").GetComponent<SoundButton>();
-		tutorial.muteTutorial = true;
+		Load("Menu");
 		Frames(1);
+		SoundButton sfx = GameObject.Find("SFX").GetComponent<SoundButton>();
+		SoundButton music = GameObject.Find("Music").GetComponent<SoundButton>();
+		SoundButton tutorial = GameObject.Find("Tutorial").GetComponent<SoundButton>();
 		Assert.Equal(1, PlayerPrefs.GetInt("SFX"));
 		Assert.Equal(1, PlayerPrefs.GetInt("Tutorial"));
 		Assert.False(sfx.transform.FindChild("OFF").gameObject.activeSelf);
@@ -146,26 +145,14 @@ public class MenuTests : Fresh
 		Assert.Equal(1f, AudioController.GetCategoryVolume("Music"));
 	}
 
-	static GameObject SoundToggle(string name)
-	{
-		GameObject go = new GameObject(name);
-		go.SetActive(false);
-		go.AddComponent<SoundButton>().audioName = string.Empty;
-		Scenes.Make("OFF", go, false);
-		go.SetActive(true);
-		return go;
-	}
-
 	[Fact]
 	public void ATextFieldTakesTypedKeysWithinItsLimitAndBlinksItsCaret()
 	{
-		TextField field = new GameObject("Field").AddComponent<TextField>();
-		GameObject textObject = Scenes.Make("Text", field.gameObject);
-		field.text = textObject.AddComponent<TextMesh>();
-		textObject.AddComponent<Renderer>();
+		Load("Menu");
+		Frames(1);
+		TextField field = UnityEngine.Object.FindObjectOfType<TextField>();
 		field.upperCase = true;
 		field.maximumCharacters = 3;
-		Frames(1);
 		field.AddLetter("x");
 		Assert.Equal(string.Empty, field.text.text);
 
@@ -189,18 +176,11 @@ public class MenuTests : Fresh
 	[Fact]
 	public void AViewportCameraFollowsItsCorners()
 	{
-		GameObject root = new GameObject("root");
-		root.SetActive(false);
-		Camera source = Scenes.Add<Camera>("Main Camera", root);
-		source.orthographicSize = Screen.height / 2f;
-		UIViewport viewport = Scenes.Add<UIViewport>("Viewport", root);
-		viewport.gameObject.AddComponent<Camera>();
-		viewport.topLeft = Scenes.Make("Top Left", root).transform;
+		Load("Album");
+		UIViewport viewport = UnityEngine.Object.FindObjectOfType<UIViewport>();
 		viewport.topLeft.position = new Vector3(100 - Screen.width / 2f, 500 - Screen.height / 2f);
-		viewport.bottomRight = Scenes.Make("Bottom Right", root).transform;
 		viewport.bottomRight.position = new Vector3(300 - Screen.width / 2f, 200 - Screen.height / 2f);
 		viewport.fullSize = 2f;
-		root.SetActive(true);
 		Frames(1);
 		Camera camera = viewport.GetComponent<Camera>();
 		Assert.Equal(100f / Screen.width, camera.rect.x, 4);
@@ -221,23 +201,22 @@ public class MenuTests : Fresh
 			using (ScoreServer server = new ScoreServer())
 			{
 				server.AddScore("Ana", 300);
-				Fetch(server.OutputUrl, log, "Ana\t300");
+				Scenes.HighscoreURL = server.OutputUrl;
+				Fetch(log, "Ana\t300");
 				server.Stop();
-				Fetch(server.OutputUrl, log, "There was an error getting the high score");
+				Fetch(log, "There was an error getting the high score");
 			}
 		}
 		finally
 		{
 			Console.SetError(standardError);
+			Scenes.HighscoreURL = null;
 		}
 	}
 
-	static void Fetch(string url, StringWriter log, string expected)
+	static void Fetch(StringWriter log, string expected)
 	{
-		GameObject go = new GameObject("Connection");
-		go.SetActive(false);
-		go.AddComponent<Connection>().highscoreURL = url;
-		go.SetActive(true);
+		Load("Menu");
 		for (int i = 0; i < 500 && !log.ToString().Contains(expected); i++)
 		{
 			EngineLoop.RunFrame();
@@ -269,23 +248,16 @@ public class MenuTests : Fresh
 	public void ALanguageToggleShowsTheChoiceAndSelectingAnotherSavesIt()
 	{
 		SaveLoadLanguage.save(Languages.English);
-		Highlander.allCountries = new System.Collections.Generic.List<string>();
-		UIToggle english = LanguageToggle(Languages.English);
-		UIToggle german = LanguageToggle(Languages.German);
+		Load("Menu");
 		Frames(1);
+		UIToggle english = GameObject.Find("English").GetComponent<UIToggle>();
+		UIToggle german = GameObject.Find("German").GetComponent<UIToggle>();
 		Assert.True(english.value);
 		Assert.False(german.value);
 
+		Highlander.allCountries = new System.Collections.Generic.List<string>();
 		german.value = true;
 		Assert.Equal(Languages.German, SaveLoadLanguage.load());
 		Assert.Null(Highlander.allCountries);
-	}
-
-	static UIToggle LanguageToggle(Languages language)
-	{
-		GameObject go = new GameObject(language.ToString());
-		UIToggle toggle = go.AddComponent<UIToggle>();
-		go.AddComponent<LoadLastLanguage>().lang = language;
-		return toggle;
 	}
 }
