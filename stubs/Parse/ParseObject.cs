@@ -19,6 +19,7 @@ namespace Parse
 		static long lastId;
 		static long lastSave;
 		static string file;
+		static readonly JsonSerializerOptions fileFormat = new JsonSerializerOptions { IncludeFields = true };
 
 		readonly object fieldsLock = new object();
 		readonly Dictionary<string, object> fields;
@@ -161,7 +162,7 @@ namespace Parse
 					row.fields = copy;
 				}
 				if (file != null)
-					File.WriteAllText(file, JsonSerializer.Serialize(store, new JsonSerializerOptions { IncludeFields = true }));
+					File.WriteAllText(file, JsonSerializer.Serialize(store, fileFormat));
 			}
 		}
 
