@@ -48,7 +48,7 @@ public static class Program
 				next = MainMenu();
 				break;
 			case "Countries":
-				next = Click(chosenCountry);
+				next = chosenCountry != null ? Click(chosenCountry) : CountriesScreen();
 				break;
 			case "GameResults":
 				next = Results();
@@ -148,7 +148,7 @@ public static class Program
 			foreach (Languages l in languageCodes.Values)
 				language += GameObject.Find(l.ToString()).GetComponent<UIToggle>().value ? l.ToString() : string.Empty;
 			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   ads " + (PlayerPrefs.GetInt("NoAdds") == 1 ? "off" : "on") + "   sfx " + On(GameObject.Find("SFX")) + "   music " + On(GameObject.Find("Music")) + "   tutorial " + On(GameObject.Find("Tutorial")) + "   language " + language);
-			Console.WriteLine("commands: random | country CODE | album CODE | buy removeadd | buy coins500 | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
+			Console.WriteLine("commands: random | country [CODE] | album CODE | ranking | buy removeadd | buy coins500 | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
 			Console.WriteLine("options: sfx | music | tutorial | language " + string.Join("|", languageCodes.Keys) + " | login | logout | site | name TEXT");
 			string line = ReadCommand();
 			if (line == null)
@@ -157,16 +157,18 @@ public static class Program
 			string command = words.Length > 0 ? words[0].ToLower() : string.Empty;
 			if (command == "random")
 				Scenes.Click(GameObject.Find("Random"));
-			else if (command == "country" && words.Length > 1 && Enum.TryParse(words[1].ToUpper(), out Country country))
+			else if (command == "country" && (words.Length == 1 || IsCode(words[1])))
 			{
-				chosenCountry = country.ToString();
+				chosenCountry = words.Length > 1 ? words[1].ToUpper() : null;
 				Scenes.Click(GameObject.Find("Countries"));
 			}
-			else if (command == "album" && words.Length > 1 && Enum.TryParse(words[1].ToUpper(), out Country albumCountry))
+			else if (command == "album" && words.Length > 1 && IsCode(words[1]))
 			{
-				chosenCountry = albumCountry.ToString();
+				chosenCountry = words[1].ToUpper();
 				Scenes.Click(GameObject.Find("Album"));
 			}
+			else if (command == "ranking")
+				Scenes.Click(GameObject.Find("Ranking"));
 			else if (command == "buy" && words.Length > 1)
 			{
 				if (!UnityEngine.Object.FindObjectOfType<Menu>().shopwindow.activeSelf)
@@ -224,6 +226,33 @@ public static class Program
 					next = Frame(KeyCode.Escape);
 				Scenes.Click(confirmation.transform.FindChild("Yes").gameObject);
 			}
+			else
+				Console.WriteLine("?");
+			next = next ?? Frame();
+		}
+		return next;
+	}
+
+	/// <summary>Whether the text is one of the listed country codes: a number is none.</summary>
+	static bool IsCode(string text)
+	{
+		return Enum.IsDefined(typeof(Country), text.ToUpper());
+	}
+
+	/// <summary>The Countries screen: a code plays that country, esc holds Escape so that BackInput loads the menu.</summary>
+	static string CountriesScreen()
+	{
+		string next = Frame();
+		while (next == null)
+		{
+			Console.WriteLine("countries: " + string.Join(" ", Enum.GetNames(typeof(Country))) + "   (type a code, or esc)");
+			string line = ReadCommand();
+			if (line == null)
+				return null;
+			if (IsCode(line))
+				Scenes.Click(GameObject.Find(line.ToUpper()));
+			else if (line == "esc")
+				next = Frame(KeyCode.Escape);
 			else
 				Console.WriteLine("?");
 			next = next ?? Frame();
@@ -323,10 +352,15 @@ public static class Program
 			Console.WriteLine("your score: " + ranking.userScore.text);
 			if (ranking.FBButton.activeSelf)
 				Console.WriteLine("Nobody is signed in to Facebook.");
-			else
+			else if (ranking.loading.activeSelf)
+				Console.WriteLine("The ranking is still loading.");
+			if (ranking.friendContainers != null)
 			{
 				foreach (GameObject row in ranking.friendContainers)
-					Console.WriteLine("  " + row.transform.FindChild("Rank Label").GetComponent<UILabel>().text + ". " + row.transform.FindChild("Player Label").GetComponent<UILabel>().text + "   " + row.transform.FindChild("Score Label").GetComponent<UILabel>().text);
+				{
+					if (row.activeSelf)
+						Console.WriteLine("  " + row.transform.FindChild("Rank Label").GetComponent<UILabel>().text + ". " + row.transform.FindChild("Player Label").GetComponent<UILabel>().text + "   " + row.transform.FindChild("Score Label").GetComponent<UILabel>().text);
+				}
 			}
 			Console.WriteLine("commands: facebook | share | logout | Enter: back to the menu");
 			string line = ReadCommand();
@@ -337,7 +371,13 @@ public static class Program
 			if (line == "share")
 				next = Share(ranking.shareButton.gameObject, ranking.loading);
 			else if (line == "facebook" || line == "logout")
-				next = Scenes.Click(GameObject.Find(line == "facebook" ? "Facebook Button" : "Log Out")) ? Settle(ranking.loading) : null;
+			{
+				GameObject button = line == "facebook" ? ranking.FBButton : GameObject.Find("Log Out");
+				if (Scenes.Click(button))
+					next = Settle(ranking.loading);
+				else
+					Console.WriteLine("The " + button.name + " is not shown.");
+			}
 		}
 		return next;
 	}

@@ -197,6 +197,7 @@ public static class Scenes
 		countries.sceneToLoad = "Countries";
 		countries.audioName = string.Empty;
 		Back("Album", root, "Album").showAdd = true;
+		Back("Ranking", root, "Ranking");
 		Add<AddManager>("AddManager", root);
 		Add<CheckNoAdds>("CheckNoAdds", root);
 		Store(menu.shopwindow);
@@ -357,7 +358,7 @@ public static class Scenes
 		ranking.closeButton = Back("Close", root, "Menu").gameObject;
 		ranking.backButton = Back("Back", root, "Menu").gameObject;
 		ranking.userScore = Add<UILabel>("User Score", root);
-		ranking.FBButton = Call(Add<Button>("Facebook Button", root), ranking, "SetInit").gameObject;
+		ranking.FBButton = Call(Add<Button>("Facebook Button", root, false), ranking, "SetInit").gameObject;
 		ranking.loading = Make("Loading", root, false);
 		ranking.shareButton = Add<UIButton>("Share", root);
 		Call(ranking.shareButton.gameObject.AddComponent<Button>(), ranking, "Share");
