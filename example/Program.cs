@@ -10,6 +10,7 @@ public static class Program
 	const int FrameLimit = 100000;
 	static string chosenCountry;
 	static int adsSeen;
+	static readonly string countryCodes = string.Join(" ", Enum.GetNames(typeof(Country)));
 	static readonly Dictionary<string, Languages> languageCodes = new Dictionary<string, Languages> { { "pt", Languages.Portuguese }, { "en", Languages.English }, { "es", Languages.Spanish }, { "de", Languages.German }, { "fr", Languages.French } };
 
 	public static int Main(string[] args)
@@ -148,7 +149,7 @@ public static class Program
 			foreach (Languages l in languageCodes.Values)
 				language += GameObject.Find(l.ToString()).GetComponent<UIToggle>().value ? l.ToString() : string.Empty;
 			Console.WriteLine("coins " + PlayerPrefs.GetInt("Cash") + "   ads " + (PlayerPrefs.GetInt("NoAdds") == 1 ? "off" : "on") + "   sfx " + On(GameObject.Find("SFX")) + "   music " + On(GameObject.Find("Music")) + "   tutorial " + On(GameObject.Find("Tutorial")) + "   language " + language);
-			Console.WriteLine("commands: random | country [CODE] | album CODE | ranking | buy removeadd | buy coins500 | quit   (codes: " + string.Join(" ", Enum.GetNames(typeof(Country))) + ")");
+			Console.WriteLine("commands: random | country [CODE] | album CODE | ranking | buy removeadd | buy coins500 | quit   (codes: " + countryCodes + ")");
 			Console.WriteLine("options: sfx | music | tutorial | language " + string.Join("|", languageCodes.Keys) + " | login | logout | site | name TEXT");
 			string line = ReadCommand();
 			if (line == null)
@@ -245,7 +246,7 @@ public static class Program
 		string next = Frame();
 		while (next == null)
 		{
-			Console.WriteLine("countries: " + string.Join(" ", Enum.GetNames(typeof(Country))) + "   (type a code, or esc)");
+			Console.WriteLine("countries: " + countryCodes + "   (type a code, or esc)");
 			string line = ReadCommand();
 			if (line == null)
 				return null;
@@ -282,7 +283,7 @@ public static class Program
 			if (next != null)
 				break;
 			if (album == null)
-				Console.WriteLine("countries: " + string.Join(" ", Enum.GetNames(typeof(Country))) + "   (type a code, or back)");
+				Console.WriteLine("countries: " + countryCodes + "   (type a code, or back)");
 			else
 			{
 				Console.WriteLine(album.CountryNameLabel.text + " – page " + (album.currentPage + 1) + " of " + album.allPages.Count);
