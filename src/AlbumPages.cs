@@ -44,18 +44,18 @@ public class AlbumPages : MonoBehaviour {
 		for(int i = 0; i < lm.Rows.Count; i++)
 		{
 			// A row belongs to this country when its name contains the upper-cased country enum
-			// name.
-			if (lm.rowNames[i].Contains(countryName.ToString().ToUpper()))
+			// name and it names a country, so that a text row such as OPT_CRT is not a player.
+			if (lm.rowNames[i].Contains(countryName.ToString().ToUpper()) && !string.IsNullOrEmpty(lm.Rows[i]._SELECAO))
 			{
 				teamPlayers.Add(new NamedRow(lm.Rows[i],lm.rowNames[i]));
 			}
 		}
 		
-		int totalPages = Mathf.CeilToInt(teamPlayers.Count/4);
+		int totalPages = Mathf.CeilToInt(teamPlayers.Count/4f);
 		allPages = new List<Page>();
 		int counter=0;
 		// Players are split in order into pages of at most four.
-		for (int i = 0; i<=totalPages;i++)
+		for (int i = 0; i<totalPages;i++)
 		{
 			Page p = new Page();
 			p.players = new List<NamedRow>();

@@ -29,7 +29,7 @@ public class FacebookLogout : MonoBehaviour {
 	
 	public void Login()
 	{
-		FacebookManager.Start(logOutButton,null,loading);
+		FacebookManager.Start(logOutButton,logInButton,loading);
 		logInButton.SetActive(false);
 	}
 }

@@ -69,10 +69,10 @@ public static class FacebookManager {
 			Debug.Log("login successful");
 		}
 		
-		// UI is restored on every outcome, including errors and cancels.
+		// UI is restored on every outcome: on shows once signed in, off after an error or a cancel.
 		loading.SetActive(false);
-		on.SetActive(true);
-		off.SetActive(false);
+		on.SetActive(FB.IsLoggedIn);
+		off.SetActive(!FB.IsLoggedIn);
 	}
 	
 	public static  void Logout()

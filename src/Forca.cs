@@ -511,12 +511,12 @@ public class Forca : MonoBehaviour
 			}
 		}
 		
-		// F reloads the scene and G buys a revealed letter.
+		// F reloads the scene and G buys a revealed letter while the round goes on.
 		if (Input.GetKeyDown(KeyCode.F))
 		{
 			Application.LoadLevel(Application.loadedLevel);
 		}
-		else if (Input.GetKeyDown(KeyCode.G))
+		else if (Input.GetKeyDown(KeyCode.G) && gameHUD.activeSelf)
 		{
 			Reveal();
 		}

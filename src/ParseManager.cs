@@ -26,6 +26,13 @@ public static class ParseManager {
             WhereEqualTo("facebookID", Highlander.fbID);
 		query.FindAsync().ContinueWith(t =>
 		{
+			// A failed query ends the update too, so the ranking waiting on it goes on.
+			if (t.IsFaulted)
+			{
+				Debug.Log("score query failed: " + t.Exception);
+				scoreUpdated = true;
+				return;
+			}
 			IEnumerable<ParseObject> results = t.Result;
 			
 			bool first = true;
@@ -166,6 +173,13 @@ public static class ParseManager {
 			while (!queryTask.IsCompleted)
 			{
 				yield return null;
+			}
+			
+			// A friend with no score on the server ranks with 0.
+			if (queryTask.IsFaulted)
+			{
+				ranking.friendContainers[i].transform.FindChild("Score Label").GetComponent<UILabel>().text = "0";
+				continue;
 			}
 			
 			//Update the GameObject with the info from the server		 

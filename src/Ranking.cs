@@ -151,6 +151,8 @@ public class Ranking : MonoBehaviour
 		if (result.Error != null) {
 			Debug.Log ("error getting user " + result.Error);
 			fbStageText.text += "\nerror getting user " + result.Error;
+			loading.SetActive (false);
+			FBButton.SetActive (true);
 			
 			return;
 		}
@@ -190,6 +192,8 @@ public class Ranking : MonoBehaviour
 		if (result.Error != null) {
 			Debug.Log ("error getting friends " + result.Error);
 			fbStageText.text += "\nerror getting friends " + result.Error;
+			loading.SetActive (false);
+			FBButton.SetActive (true);
 			
 			return;
 		}

@@ -125,6 +125,7 @@ public class ScoreResults : MonoBehaviour
 	
 	void SubmitScore ()
 	{
+		hasSubmitted = true;
 		ParseManager.AddScore ();
 	}
 	

@@ -71,7 +71,7 @@ public class TextField : MonoBehaviour
 					if (text.text.Length >= 1)
 	                	text.text = text.text.Substring (0, text.text.Length - 1);
 				}
-	            else {
+	            else if (e.character != '\0') {
 					if(text.text.Length < maximumCharacters)
 	            		text.text += e.character;
 				}

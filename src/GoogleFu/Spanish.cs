@@ -1493,8 +1493,8 @@ namespace GoogleFu
 			Rows.Add (new SpanishRow("México", "Isaac Brizuela", "Mediocampista", "Toluca", "23"));
 			Rows.Add (new SpanishRow("México", "Juan Vazquez", "Mediocampista", "León", "26"));
 			Rows.Add (new SpanishRow("México", "Carlos Pena", "Mediocampista", "León", "24"));
-			Rows.Add (new SpanishRow("México", "Javier Aquino", "Midfielder", "Villarreal Club de Fútbol", "24"));
-			Rows.Add (new SpanishRow("México", "Miguel Ponce", "Midfielder", "Club Toluca", "25"));
+			Rows.Add (new SpanishRow("México", "Javier Aquino", "Mediocampista", "Villarreal Club de Fútbol", "24"));
+			Rows.Add (new SpanishRow("México", "Miguel Ponce", "Mediocampista", "Club Toluca", "25"));
 			Rows.Add (new SpanishRow("México", "Marco Fabian", "Mediocampista", "Cruz Azul", "24"));
 			Rows.Add (new SpanishRow("México", "Hector Herrera", "Mediocampista", "Porto", "23"));
 			Rows.Add (new SpanishRow("México", "Alan Pulido", "Atacante", "Tigres", "23"));

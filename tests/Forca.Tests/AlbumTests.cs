@@ -86,6 +86,13 @@ public class AlbumTests : Fresh
 		Assert.Equal(expected, shown);
 		Assert.Equal(23, shown.Count);
 		Assert.False(album.silverBG[0].activeSelf);
+
+		// OPT_CRT is a text row, not a Croatia player; Bosnia's 24 German rows fill six pages exactly.
+		Assert.Equal(23, Open(Country.CRT).teamPlayers.Count);
+		SaveLoadLanguage.save(Languages.German);
+		album = Open(Country.BOS);
+		Assert.Equal(6, album.allPages.Count);
+		Assert.Equal(4, album.allPages[5].players.Count);
 	}
 
 	[Fact]

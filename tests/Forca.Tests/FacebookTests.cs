@@ -134,6 +134,14 @@ public class FacebookTests : Fresh
 		Assert.False(FB.IsLoggedIn);
 		Assert.True(options.logInButton.activeSelf);
 		Assert.False(options.logOutButton.activeSelf);
+
+		FB.Account = null;
+		Scenes.Click(options.logInButton);
+		Frames(3);
+		Assert.False(FB.IsLoggedIn);
+		Assert.False(options.loading.activeSelf);
+		Assert.True(options.logInButton.activeSelf);
+		Assert.False(options.logOutButton.activeSelf);
 	}
 
 	[Fact]
@@ -174,6 +182,20 @@ public class FacebookTests : Fresh
 		Assert.Empty(ranking.friendContainers);
 		Assert.True(ranking.FBButton.activeSelf);
 		Assert.False(ranking.shareButton.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void AFriendWithNoScoreRanksLastWithZero()
+	{
+		FB.Account = Me();
+		SaveScore("2", "Bia", 500);
+		PlayerPrefs.SetInt("AllTimePoints", 100);
+		Load("Ranking");
+		Ranking ranking = Object.FindObjectOfType<Ranking>();
+		FramesUntil(() => !ranking.loading.activeSelf && ranking.friendContainers != null);
+		Assert.Equal(new[] { "Bia", "Me", "Caio" }, Enumerable.Range(0, 3).Select(i => Row(ranking, i, "Player Label")));
+		Assert.Equal(new[] { "500", "100", "0" }, Enumerable.Range(0, 3).Select(i => Row(ranking, i, "Score Label")));
+		Assert.Equal("3", Row(ranking, 2, "Rank Label"));
 	}
 
 	[Fact]

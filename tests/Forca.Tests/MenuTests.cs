@@ -158,7 +158,7 @@ public class MenuTests : Fresh
 
 		field.gameObject.SendMessage("OnMouseDown");
 		Assert.Equal("|", field.text.text);
-		EngineLoop.RunFrame(null, null, "ab");
+		EngineLoop.RunFrame(null, null, "ab\0");
 		Assert.Equal("AB|", field.text.text);
 		EngineLoop.RunFrame(null, null, "\bcde");
 		Assert.Equal("ACD|", field.text.text);
