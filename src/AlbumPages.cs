@@ -123,7 +123,7 @@ public class AlbumPages : MonoBehaviour {
 				questionMarks[i].SetActive(true);
 				if (Resources.Load("Body") != null)
 				{
-					GameObject atlasObject = (GameObject)Resources.Load("Body",typeof(GameObject)) as GameObject;
+					GameObject atlasObject = Resources.Load("Body",typeof(GameObject)) as GameObject;
 					faceSprites[i].atlas = atlasObject.GetComponent<UIAtlas>();
 					faceSprites[i].spriteName = "head";
 				}
@@ -138,7 +138,7 @@ public class AlbumPages : MonoBehaviour {
 					// name, so unlocked row names must contain an underscore.
 					if (Resources.Load(allPages[currentPage].players[i].name.Substring(0,allPages[currentPage].players[i].name.IndexOf("_"))) != null)
 					{
-						GameObject atlasObject = (GameObject)Resources.Load(allPages[currentPage].players[i].name.Substring(0,allPages[currentPage].players[i].name.IndexOf("_")),typeof(GameObject)) as GameObject;
+						GameObject atlasObject = Resources.Load(allPages[currentPage].players[i].name.Substring(0,allPages[currentPage].players[i].name.IndexOf("_")),typeof(GameObject)) as GameObject;
 						faceSprites[i].atlas = atlasObject.GetComponent<UIAtlas>();
 						faceSprites[i].spriteName = allPages[currentPage].players[i].name;
 					}

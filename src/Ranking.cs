@@ -171,7 +171,7 @@ public class Ranking : MonoBehaviour
 		
 		fbStageText.text += "\n" + dict ["id"].ToString ();
 		
-		GameObject f = (GameObject)NGUITools.AddChild (containerPosition, friendContainer);
+		GameObject f = NGUITools.AddChild (containerPosition, friendContainer);
 		f.GetComponent<UIDragScrollView> ().scrollView = scroll;
 		f.transform.FindChild ("Player Label").GetComponent<UILabel> ().text = dict ["name"].ToString ();
 		f.transform.FindChild ("Picture URL").GetComponent<UILabel> ().text = (picture ["data"] as IDictionary) ["url"].ToString ();
@@ -208,7 +208,7 @@ public class Ranking : MonoBehaviour
 			
 			fbStageText.text += "\n" + d ["id"].ToString ();
 			
-			GameObject c = (GameObject)NGUITools.AddChild (containerPosition, friendContainer);
+			GameObject c = NGUITools.AddChild (containerPosition, friendContainer);
 			c.GetComponent<UIDragScrollView> ().scrollView = scroll;
 			c.transform.FindChild ("Player Label").GetComponent<UILabel> ().text = d ["name"].ToString ();
 			c.transform.FindChild ("Picture URL").GetComponent<UILabel> ().text = (picture ["data"] as IDictionary) ["url"].ToString ();
