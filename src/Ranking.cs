@@ -276,12 +276,10 @@ public class Ranking : MonoBehaviour
 			Debug.Log ("link: https://apps.facebook.com/" + FB.AppId);
 			Debug.Log ("picture: http://www.game-assets.example/Forca/Icon.png");
 			
-			string title = message;
-			
 			FB.Feed (
 				link: "https://apps.facebook.com/" + FB.AppId,
 				linkName: string.Empty,
-				linkCaption: title,
+				linkCaption: message,
 				linkDescription: string.Empty,
 				picture: "http://www.game-assets.example/Forca/Icon.png",
 				mediaSource: string.Empty,

@@ -1060,7 +1060,7 @@ namespace GoogleFu
 			try{
 				// Direct position lookup with no search. It is only right while Rows holds exactly
 				// one row per member, in declaration order.
-				result = Rows[((int)rowID)];
+				result = Rows[(int)rowID];
 			}catch(KeyNotFoundException ex){
 				// Writes to the Unity console with the member name and the exception text, then
 				// falls through to return null.
@@ -1084,7 +1084,7 @@ namespace GoogleFu
 				 // covers a null argument. Enum.Parse also accepts a string of digits and takes it
 				 // as the numeric value itself. For example, "23" reaches Rows[23], just as
 				 // "ARG_01" does.
-				 result = Rows[((int)System.Enum.Parse(typeof(rowIds), rowString))];
+				 result = Rows[(int)System.Enum.Parse(typeof(rowIds), rowString)];
 			}catch(System.ArgumentException ex){
 				// Logs the rejected text, so a misspelled name shows up in the Unity console
 				// instead of as an exception.

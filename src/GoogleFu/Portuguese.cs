@@ -1693,8 +1693,6 @@ namespace GoogleFu
         private class NestedPortuguese
         {
             internal static readonly Portuguese instance;
-            public NestedPortuguese()
-            { }
 
             /// <summary>
             /// An explicit static constructor makes the runtime run it at first access to the class
@@ -2586,11 +2584,10 @@ namespace GoogleFu
                 // is not a member, an empty string or a null input throws an ArgumentException (or
                 // its ArgumentNullException subclass), and the catch below handles all of these. A
                 // numeric string such as "5" also parses and gives the value 5, which is ALR_06.
-                object obj2 = Enum.Parse(typeof(rowIds), rowString);
                 // A numeric string past 815 parses but fails at the indexer with
                 // ArgumentOutOfRangeException. That type derives from ArgumentException, so the
                 // same catch logs it as a name that is not a member.
-                row = this.Rows[(int)obj2];
+                row = this.Rows[(int)Enum.Parse(typeof(rowIds), rowString)];
             }
             catch (ArgumentException)
             {
