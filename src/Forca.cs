@@ -774,19 +774,19 @@ public class Forca : MonoBehaviour
 		}
 		if (Highlander.ageHint)
 		{
-			cashToAdd -= 1;
+			cashToAdd -= ageCost;
 		}
 		if (Highlander.countryHint)
 		{
-			cashToAdd -= 5;
+			cashToAdd -= countryCost;
 		}
 		if (Highlander.positionHint)
 		{
-			cashToAdd -= 3;
+			cashToAdd -= positionCost;
 		}
 		if (Highlander.teamHint)
 		{
-			cashToAdd -= 4;
+			cashToAdd -= teamCost;
 		}
 		PlayerPrefs.SetInt("Cash", PlayerPrefs.GetInt("Cash") + cashToAdd);
 		Highlander.cashAward = cashToAdd;
